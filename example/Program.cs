@@ -10,7 +10,7 @@ Console.WriteLine("CanUpdateAsync: " + graph.CanUpdateAsync(o));
 graph.UpdateAreaInit(o);
 graph.UpdateArea(o);
 Console.WriteLine("Settings: " + NumNeighbours.Eight + " neighbours, raycast " + RayDirection.Both);
-((IAstarPooledObject)new PooledPath()).OnEnterPool();
+new PooledPath().OnEnterPool();
 
 /** A graph of a few nodes. */
 class PointGraph : IUpdatableGraph {

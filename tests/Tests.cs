@@ -46,7 +46,7 @@ public class Tests {
 	[Fact]
 	public void PooledObjectIsToldItEntersThePool () {
 		var graph = new Graph();
-		((IAstarPooledObject)graph).OnEnterPool();
+		graph.OnEnterPool();
 		Assert.Equal(new object[] { "OnEnterPool" }, graph.seen);
 	}
 }
